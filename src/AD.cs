@@ -1,0 +1,5 @@
+public enum Version { GooglePlay, Amazon }
+
+public class AD {
+	public static Version adVersion;
+}
